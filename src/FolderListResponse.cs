@@ -5,7 +5,6 @@ using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Writer;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.Asn1rt.Writer.Xer;
 
 namespace LANRAREX
 {

@@ -2,10 +2,7 @@ namespace LANRAREX {
 using System;
 using System.ComponentModel;
 using OSS.Asn1rt.Type;
-using OSS.Asn1rt.Coder;
-using OSS.Asn1rt.Serialization;
 using OSS.Asn1rt.IO;
-using OSS.Asn1rt.Runtime;
 using OSS.Asn1rt.Util;
 using LANRAREX.XSD;
 namespace Notarget_ns {

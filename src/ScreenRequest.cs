@@ -1,6 +1,5 @@
 using System;
 using OSS.Asn1rt.Type;
-using OSS.Asn1rt.Any;
 using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader;
 using OSS.Asn1rt.Writer;
@@ -148,7 +147,7 @@ public override string ReferenceTypeName {
 #endregion
 
 [Serializable]
-public class _cookies : LANRAREX.EqCookies
+public class _cookies : LANRAREX.Notarget_ns.EqCookies
 {
 [EditorBrowsable(EditorBrowsableState.Never)]
 public override int __getTagClass() { return 4; }

@@ -1,6 +1,5 @@
 using System;
 using OSS.Asn1rt.Type;
-using OSS.Asn1rt.Any;
 using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader;
 using OSS.Asn1rt.Writer;

@@ -1,7 +1,6 @@
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Writer.Ber;
 using OSS.Asn1rt.Reader.Ber;
-using MK = OSS.Asn1rt.MetaInfoKeywords;
 
 
 

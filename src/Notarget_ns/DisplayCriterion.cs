@@ -4,8 +4,6 @@ using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Writer.Ber;
 using OSS.Asn1rt.IO;
 using System.ComponentModel;
-using OSS.FoundationTypes;
-using OSS.Tools;
 using LANRAREX.XSD;
 namespace LANRAREX.Notarget_ns
 {

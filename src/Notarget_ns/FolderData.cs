@@ -7,7 +7,6 @@ namespace LANRAREX.Notarget_ns
     using global::OSS.Asn1rt.Type;
     using global::OSS.Asn1rt.IO;
 
-    using global::OSS.Asn1rt.Meta;
 
     /// <summary>
     /// A FolderData ASN.1 constructed type containing fields

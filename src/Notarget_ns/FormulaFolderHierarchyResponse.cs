@@ -230,7 +230,7 @@ namespace LANRAREX.Notarget_ns {
         return ((_formulaList)this[index]);
       }
       public void Set(int index, _formulaList element) {
-        this[index] = (Asn1Type)(element);
+        this[index] = element;
       }
       /// <summary>
       /// The cast throws if a slot holds something other than _formulaList.

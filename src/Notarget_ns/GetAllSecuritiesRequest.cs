@@ -268,7 +268,7 @@ namespace LANRAREX.Notarget_ns
 		/// cookies [0] EqCookies
 		/// </summary>
 		[Serializable()]
-		public class _cookies : global::LANRAREX.EqCookies
+		public class _cookies : global::LANRAREX.Notarget_ns.EqCookies
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public override int __getTagClass() { return 4; }

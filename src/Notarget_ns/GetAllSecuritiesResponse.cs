@@ -3,7 +3,6 @@ namespace LANRAREX.Notarget_ns
 {
     using System;
     using OSS.Asn1rt.Type;
-    using OSS.Asn1rt.Coding;
     
 
     /// <summary>

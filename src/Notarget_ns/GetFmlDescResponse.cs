@@ -242,7 +242,7 @@ namespace LANRAREX.Notarget_ns {
         /// and write overrides below only supply that tag.
         /// </summary>
         [Serializable()]
-        public class _cookies : LANRAREX.EqCookies {
+        public class _cookies : LANRAREX.Notarget_ns.EqCookies {
             
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override int __getTagClass() {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using OSS.Asn1rt.Runtime;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Writer;
 using OSS.Asn1rt.Reader;

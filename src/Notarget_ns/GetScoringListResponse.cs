@@ -1,9 +1,7 @@
 using OSS.Asn1rt;
 using OSS.Asn1rt.IO;
-using OSS.Asn1rt.Reader.Texml;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Util;
-using OSS.Asn1rt.Writer.Texml;
 using System;
 using System.ComponentModel;
 

@@ -1,14 +1,12 @@
 using System;
 using System.ComponentModel;
 
-using OSS.Asn1rt.Coding;
 using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Writer;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.Asn1rt.Writer.Per;
 using OSS.Asn1rt.Util;
 
 namespace LANRAREX.Notarget_ns {

@@ -1,6 +1,4 @@
 using System;
-using OSS.Asn1rt.Exceptions;
-using OSS.Asn1rt.ValueNotations;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader.Ber;

@@ -1,7 +1,6 @@
 namespace LANRAREX.Notarget_ns {
     using System;
     using System.ComponentModel;
-    using OSS.Asn1rt.Coder;
     using OSS.Asn1rt.IO;
     using OSS.Asn1rt.Type;
     using OSS.Asn1rt.Reader;

@@ -5,10 +5,7 @@ using OSS.Asn1rt;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.DataModel.Xsd;
-using OSS.DataModel.BER;
 using OSS.Asn1rt.IO;
-using OSS.Asn1rt.Type.Visitor;
 using XSD = LANRAREX.XSD;
 
 using LANRAREX.XSD;

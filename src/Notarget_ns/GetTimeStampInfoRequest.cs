@@ -1,6 +1,6 @@
 using System;
+using OSS.Asn1rt;
 using OSS.Asn1rt.IO;
-using OSS.Asn1rt.RuntimeConfig;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Writer.Ber;
 using OSS.Asn1rt.Reader.Ber;

@@ -1,10 +1,6 @@
 namespace LANRAREX.Notarget_ns {
     using System;
     using System.ComponentModel;
-    using OSS.Asn1rt.Coding;
-    using OSS.Asn1rt.Coding.Ber;
-    using OSS.Asn1rt.CharacterString;
-    using OSS.Asn1rt.Meta;
     using OSS.Asn1rt.Type;
     using OSS.Asn1rt.Reader.Ber;
     using StringBuilder=System.Text.StringBuilder;

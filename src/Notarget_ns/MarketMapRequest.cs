@@ -4,7 +4,6 @@ namespace LANRAREX.Notarget_ns
   using OSS.Asn1rt;
   using OSS.Asn1rt.Type;
   using OSS.Asn1rt.IO;
-  using OSS.Asn1rt.Utils;
 
   [Serializable]
   public class MarketMapRequest : Asn1SequenceType

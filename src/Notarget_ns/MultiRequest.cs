@@ -2,12 +2,10 @@ namespace LANRAREX.Notarget_ns {
     using OSS.Asn1rt.Reader.Ber;
     using System;
     using System.ComponentModel;
-    using OSS.Asn1rt.Converter;
     using OSS.Asn1rt;
     using OSS.Asn1rt.Type;
     using OSS.Asn1rt.IO;
     using OSS.Asn1rt.Writer.Ber;
-    using OSS.Asn1rt.Type.Conversion;
     
     
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using OSS.Asn1rt.CoderFactory.Ber;
-using OSS.Asn1rt.Coders;
 using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Type;

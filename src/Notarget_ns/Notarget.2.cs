@@ -1,29 +1,14 @@
 namespace LANRAREX.Notarget_ns
 {
-    using article_form_ns;
-    using asn1field_form_ns;
-    using building_block_form_ns;
-    using content_form_ns;
-    using diagram_form_ns;
-    using doc_obj_form_ns;
-    using field_defs_form_ns;
-    using field_mapping_form_ns;
-    using file_form_ns;
-    using folder_form_ns;
-    using formula_form_ns;
-    using gen_func_defs_form_ns;
-    using Ofc2BlpDataModel;
     using OSS.Asn1rt;
     using OSS.Asn1rt.IO;
     using OSS.Asn1rt.Reader;
     using OSS.Asn1rt.Reader.Ber;
-    using OSS.Asn1rt.Runtime;
     using OSS.Asn1rt.Type;
     using OSS.Asn1rt.Writer;
     using OSS.Asn1rt.Writer.Ber;
     using System;
     using System.ComponentModel;
-    using var_defs_def_ns;
 
     /// <summary>Class ''SaveFieldMappingResponse'' For Asn1 type: 'SaveFieldMappingResponse'</summary>
     [Serializable]

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using OSS.Asn1rt.Type;
-using OSS.Asn1rt.Support;
 using OSS.Asn1rt.IO;
 #pragma warning disable 109
 namespace LANRAREX.Notarget_ns {

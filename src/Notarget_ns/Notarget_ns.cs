@@ -4,9 +4,7 @@ using OSS.Asn1rt;
 using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Type;
-using OSS.Asn1rt.Utils;
 using OSS.Asn1rt.Writer.Ber;
-using Bloomberg.Util;
 namespace LANRAREX.Notarget_ns
 {
 	

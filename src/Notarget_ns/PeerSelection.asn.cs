@@ -5,10 +5,7 @@ namespace LANRAREX.Notarget_ns
 	using System;
 	using System.ComponentModel;
 	using OSS.Asn1rt.Type;
-	using OSS.Asn1rt.Type.CharSet;
-	using OSS.Asn1rt.Universal;
 
-	using OSS.Asn1rt.Type.Restrict;
 	using OSS.Asn1rt.Util;
 
 	[Serializable]

@@ -6,7 +6,6 @@ namespace LANRAREX.Notarget_ns {
 	using OSS.Asn1rt.Reader.Ber;
 	using OSS.Asn1rt.Writer.Ber;
 	using OSS.Asn1rt.Type;
-	using OSS.Asn1rt.Codec;
 	
 	
 	using LANRAREX.XSD;

@@ -4,7 +4,6 @@ using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.Configuration;
 
 namespace LANRAREX.Notarget_ns
 {

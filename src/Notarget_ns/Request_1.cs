@@ -6,7 +6,6 @@ using OSS.Asn1rt.Reader;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Writer;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.Asn1rt.Serialization;
 namespace LANRAREX.Notarget_ns
 {
 /// <summary>

@@ -2,14 +2,8 @@ namespace LANRAREX.Notarget_ns {
 using System;
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.Asn1rt.Writer.Ber.Perkeval;
-using OSS.Asn1rt.Writer.Ber.Preval;
 using OSS.Asn1rt.Reader.Ber;
-using OSS.Asn1rt.Reader.Ber.Perkeval;
-using OSS.Asn1rt.Reader.Ber.Preread;
-using OSS.Asn1rt.Exception;
 using OSS.Asn1rt;
-using OSS.Tcs;
 /// <summary>
 /// BER SEQUENCE of cookies [0] and screenData [1] for saving a single screen.
 /// </summary>

@@ -1,9 +1,6 @@
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.Asn1rt.Exception;
-using OSS.Asn1rt.Coder;
-using PTSV4;
 
 namespace LANRAREX.Notarget_ns {
 /// <summary>
@@ -319,25 +316,25 @@ public class ScoringData : Asn1SequenceType {
   public class _criterionList_list : Asn1SequenceOfType {
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     protected override OSS.Asn1rt.IEncoder __getPreEncoder () {
-      // A pre-encoder is used only when the PTSV4.XsdFactory switch is on. Returning null leaves
+      // A pre-encoder is used only when the LANRAREX.XsdFactory switch is on. Returning null leaves
       // the runtime's default encoding in place.
-      if (PTSV4.XsdFactory.IsPreEncodingForConstructedOf()) {
-        return PTSV4.XsdFactory.CreateEncoder();
+      if (LANRAREX.XsdFactory.IsPreEncodingForConstructedOf()) {
+        return LANRAREX.XsdFactory.CreateEncoder();
       }
       return null;
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     protected override OSS.Asn1rt.IDecoder __getPostDecoder () {
-      if (PTSV4.XsdFactory.IsPostDecodingForConstructedOf()) {
-        return PTSV4.XsdFactory.CreateDecoder();
+      if (LANRAREX.XsdFactory.IsPostDecodingForConstructedOf()) {
+        return LANRAREX.XsdFactory.CreateDecoder();
       }
       return null;
     }
 
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public override bool __isPostDecoding () {
-      return PTSV4.XsdFactory.IsPostDecodingForConstructedOf();
+      return LANRAREX.XsdFactory.IsPostDecodingForConstructedOf();
     }
 
     /// <summary>

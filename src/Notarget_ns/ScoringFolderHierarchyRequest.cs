@@ -1,9 +1,6 @@
 using OSS.Asn1rt.Type;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Writer.Ber;
-using OSS.Asn1rt.Exception;
-using OSS.Asn1rt.Coder;
-using PTSV4;
 
 namespace LANRAREX.Notarget_ns {
 /// <summary>

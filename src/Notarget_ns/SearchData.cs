@@ -1,4 +1,3 @@
-using OSS.Asn1rt.Exception;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Type;
 using System;

@@ -3,9 +3,6 @@
 using System;
 using System.ComponentModel;
 using OSS.Asn1rt.Type;
-using OSS.Asn1rt.Format;
-using OSS.Asn1rt.xml;
-using OSS.Asn1rt.coder;
 
 using LANRAREX.XSD;
 

@@ -2,13 +2,11 @@ namespace LANRAREX.Notarget_ns {
     using System;
     using OSS.Asn1rt.Type;
     using OSS.Asn1rt;
-    using OSS.Asn1rt.Exceptions;
     using OSS.Asn1rt.Writer.Ber;
     using OSS.Asn1rt.Reader.Ber;
     using OSS.Asn1rt.IO;
     using OSS.Asn1rt.Writer;
     using OSS.Asn1rt.Reader;
-    using OSS.Asn1rt.Utils;
 
 /// <summary>
 /// Generated sequence of four context-tagged components: cookies, formula and formulaType are

@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using OSS.Asn1rt;
-using OSS.Asn1rt.Coders;
 using OSS.Asn1rt.IO;
 using OSS.Asn1rt.Reader.Ber;
 using OSS.Asn1rt.Type;
-using OSS.Asn1rt.Utility;
 using OSS.Asn1rt.Writer.Ber;
 
 namespace LANRAREX.Notarget_ns

@@ -6,6 +6,7 @@ using LANRAREX.Notarget_ns;
 using OSS.Asn1rt.Type;
 using System.Diagnostics;
 using System.Text;
+using System.Threading;
 
 namespace ZenleNo
 {
