@@ -197,6 +197,7 @@ namespace StandIns
 			}
 
 			UniverseData universe = screenData.UniverseData;
+			// The options list is mandatory, so it is made present even when empty.
 			_ = universe.OptionsList_list;
 			for (int i = 0; i < screen.Universe.Count; i++)
 			{
