@@ -351,7 +351,8 @@ namespace ZenleNo
                     // Wait on event set in thread pool if Bloomberg Folders were sent first and the result is still pending
                     cachedBBRequestCompleteEvent.Wait();
                 }
-                else
+
+                if (_cachedBBHierarchy == null)
                 {
                     // Stays null if the fetch fails, and callers such as GetFolders then fail on
                     // the null dictionary.
@@ -405,7 +406,8 @@ namespace ZenleNo
                     // Wait on event set in thread pool if Bloomberg Folders were sent first and the result is still pending
                     cachedBBEnglishRequestCompleteEvent.Wait();
                 }
-                else
+
+                if (GetLanguageId() != 1 && _cachedBBHierarchyEnglish == null)
                 {
                     _cachedBBHierarchyEnglish = GetEqsHierarchy(type, true);
                 }

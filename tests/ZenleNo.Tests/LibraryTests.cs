@@ -65,6 +65,24 @@ namespace ZenleNo.Tests
 		}
 
 		[Fact]
+		public void GetFoldersFetchesAgainAfterAFailedBackgroundFetch()
+		{
+			List<Folder> folders = InCulture("ja-JP", () =>
+			{
+				// The Custom call starts the Bloomberg fetches in the background; with no service they
+				// fail, and so does the Bloomberg call that waits on them.
+				LanrarexService.Withdraw();
+				Assert.ThrowsAny<Exception>(() => _library.GetFolders(FolderType.Custom));
+				Assert.ThrowsAny<Exception>(() => _library.GetFolders(FolderType.Bloomberg));
+				StandInServices.Start();
+				return _library.GetFolders(FolderType.Bloomberg);
+			});
+
+			Assert.Equal(new[] { "バリュー", "グロース" }, folders.Select(folder => folder.Name));
+			Assert.Equal("Growth", _library.EnglishFoldersMapper["102"].Name);
+		}
+
+		[Fact]
 		public void GetScreensSkipsUnknownFolders()
 		{
 			List<Screen> screens = _library.GetScreens(new List<Folder> { Folder("Growth"), Folder("No Such Folder") });
