@@ -33,6 +33,7 @@ namespace ZenleNo
             try
             {                
                 _hasErros = false;
+                _results = null;
 
                 // Non-English Bloomberg screens are looked up by English names, so the localized
                 // screen and group names are resolved first.
@@ -115,7 +116,7 @@ namespace ZenleNo
                 LoggerFacade.SafeWrite(TraceLevel.Info, $"Sending ExecuteScreen BEQS refdata request for screen {screen.Name} with ID = {correlationId}");
 
                 // On timeout the category is set and null returned; a late response can still
-                // overwrite _results later.
+                // change _results later.
                 if (_mreRequest.WaitOne(_apiTimeout, false) == false)
                 {
 
@@ -348,18 +349,17 @@ namespace ZenleNo
         /// <param name="session">Session</param>
         private void ProcessEvent(Event eventObj, Session session)
         {
-            // Both final and partial responses overwrite _results and signal, so the waiter can
-            // return after the first partial batch only.
+            // Partial and final responses are appended to _results; the waiter is signalled on
+            // the final response only.
             if (eventObj.Type == Event.EventType.RESPONSE)
             {
-                _results = processExecuteScreenResponseEvent(eventObj);
+                _results = AppendResults(_results, processExecuteScreenResponseEvent(eventObj));
                 _mreRequest.Set();
 
             }
             else if (eventObj.Type == Event.EventType.PARTIAL_RESPONSE)
             {
-                _results = processExecuteScreenResponseEvent(eventObj);
-                _mreRequest.Set();
+                _results = AppendResults(_results, processExecuteScreenResponseEvent(eventObj));
             }
             else
             {
@@ -374,6 +374,29 @@ namespace ZenleNo
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Appends the data rows of a batch (skipping its header row) to the existing table.
+        /// </summary>
+        private static object[,] AppendResults(object[,] existing, object[,] batch)
+        {
+            if (existing == null) return batch;
+            if (batch == null) return existing;
+            int existingRows = existing.GetLength(0);
+            int batchRows = batch.GetLength(0);
+            int columns = Math.Max(existing.GetLength(1), batch.GetLength(1));
+            object[,] merged = new object[existingRows + batchRows - 1, columns];
+            for (int r = 0; r < existingRows; r++)
+                for (int c = 0; c < existing.GetLength(1); c++)
+                    merged[r, c] = existing[r, c];
+            for (int c = 0; c < batch.GetLength(1); c++)
+            {
+                if (merged[0, c] == null) merged[0, c] = batch[0, c];
+                for (int r = 1; r < batchRows; r++)
+                    merged[existingRows + r - 1, c] = batch[r, c];
+            }
+            return merged;
         }
 
         /// <summary>
@@ -470,13 +493,13 @@ namespace ZenleNo
             {
                 Criteria cTmp = new Criteria();
 
-                // This branch adds nothing to the analytical list, so those criteria are dropped
-                // when there are no results.
+                // With no results every analytical criterion gets "0".
                 if (matchesResults.Count == 0)
                 {
                     cTmp.Content = analyticalCriteriaDescriptionList[i];
                     cTmp.Value = "0";
                     cTmp.CriteriaType = CriteriaType.AnalyticCriteria;
+                    resultOfAnalyticalCriteria.Add(cTmp);
                 }
                 else
                 {
