@@ -72,18 +72,18 @@ namespace ZenleNo
 
             // When Visibility is -1 and length of CriterionList of any parameter is 0, the request would fail. 
             // This is to signal the invalid node from the request.
-            if (((Asn1ConstructedOfType)screenData.DisplayData.CriterionList_list).Count == 0)
+            if (screenData.DisplayData.CriterionList_list.Count == 0)
             {
                 // Empty sections have their Visibility cleared, otherwise the count request fails.
                 screenData.DisplayData.Visibility = 0;
             }
 
-            if (((Asn1ConstructedOfType)screenData.UniverseData.OptionsList_list).Count == 0)
+            if (screenData.UniverseData.OptionsList_list.Count == 0)
             {
                 screenData.UniverseData.Visibility = 0;
             }
 
-            if (((Asn1ConstructedOfType)screenData.SearchData.CriterionList_list).Count == 0)
+            if (screenData.SearchData.CriterionList_list.Count == 0)
             {
                 screenData.SearchData.Visibility = 0;
             }

@@ -179,9 +179,9 @@ namespace ZenleNo
                 results.Add(criteria);
                 securityUniverseDescriptionList.Add(criteria.Content);
 
-                for (int i = 0; i < ((Asn1ConstructedOfType)response.Choice.GetScreen.ScreenData_list).Count; i++)
+                for (int i = 0; i < response.Choice.GetScreen.ScreenData_list.Count; i++)
                 {
-                    for (int j = 0; j < ((Asn1ConstructedOfType)response.Choice.GetScreen.ScreenData_list[i].SearchData.CriterionList_list).Count; j++)
+                    for (int j = 0; j < response.Choice.GetScreen.ScreenData_list[i].SearchData.CriterionList_list.Count; j++)
                     {
                         // Long display text replaces the name so later matching against count
                         // results uses the same labels.
@@ -189,7 +189,7 @@ namespace ZenleNo
                         analyticalCriteriaDescriptionList.Add(response.Choice.GetScreen.ScreenData_list[i].SearchData.CriterionList_list[j].Name);
                     }
 
-                    for (int j = 0; j < ((Asn1ConstructedOfType)response.Choice.GetScreen.ScreenData_list[i].DisplayData.CriterionList_list).Count; j++)
+                    for (int j = 0; j < response.Choice.GetScreen.ScreenData_list[i].DisplayData.CriterionList_list.Count; j++)
                     {
                         if (response.Choice.GetScreen.ScreenData_list[i].DisplayData.CriterionList_list[j].IsCalcrt)
                         {
@@ -202,9 +202,9 @@ namespace ZenleNo
                         }
                     }
 
-                    for (int j = 0; j < ((Asn1ConstructedOfType)response.Choice.GetScreen.ScreenData_list[i].UniverseData.OptionsList_list).Count; j++)
+                    for (int j = 0; j < response.Choice.GetScreen.ScreenData_list[i].UniverseData.OptionsList_list.Count; j++)
                     {
-                        for (int k = 0; k < ((Asn1ConstructedOfType)response.Choice.GetScreen.ScreenData_list[i].UniverseData.OptionsList_list[j].CriterionList_list).Count; k++)
+                        for (int k = 0; k < response.Choice.GetScreen.ScreenData_list[i].UniverseData.OptionsList_list[j].CriterionList_list.Count; k++)
                         {
                             // Option.Name is appended to cumulatively, so with two criteria an
                             // option "A" becomes "A : x" and then "A : x : y"; each intermediate
@@ -226,7 +226,7 @@ namespace ZenleNo
 
                     // Each count line item becomes a criterion whose Content is later matched by
                     // name against the description lists.
-                    for (int j = 0; j < ((Asn1ConstructedOfType)countRes.Choice.GetSecuritiesCount.SecuritiesCountList_list).Count; j++)
+                    for (int j = 0; j < countRes.Choice.GetSecuritiesCount.SecuritiesCountList_list.Count; j++)
                     {
                         Criteria criteriaTemp = new Criteria();
                         criteriaTemp.Content = countRes.Choice.GetSecuritiesCount.SecuritiesCountList_list[j].LineItem.Name;
@@ -280,7 +280,7 @@ namespace ZenleNo
                     LANRAREX.Notarget_ns.Request request = CreateGetScreenHierarchyRequest(ref requestId, english, (int)type);
                     Response response = _eqnxsvxConnector.SendRequest(request, this);
 
-                    System.Collections.IList list = ((Asn1ConstructedOfType)response.Choice.GetScreenHierarchy.HierarchyList_list).GetAsn1TypeList();
+                    System.Collections.IList list = response.Choice.GetScreenHierarchy.HierarchyList_list.GetAsn1TypeList();
 
                     // Non-leaf nodes of the requested visibility become folders unless their Id is
                     // in the configured folder exclusions.
@@ -293,7 +293,7 @@ namespace ZenleNo
                         folder.FolderType = type;
                         screensForFolders[folder] = new List<Screen>();
 
-                        ((Asn1ConstructedOfType)node.Children_list).GetAsn1TypeList().OfType<ScreenHierarchyNode>().Where(screenNode => !excludedScreens(screenNode.Value.Id.ToString())).ToList().ForEach(screenNode => {
+                        node.Children_list.GetAsn1TypeList().OfType<ScreenHierarchyNode>().Where(screenNode => !excludedScreens(screenNode.Value.Id.ToString())).ToList().ForEach(screenNode => {
                             screensForFolders[folder].Add(new Screen { Name = screenNode.Value.Name, Id = screenNode.Value.Id.ToString(), folder = folder });
                         });
                     });

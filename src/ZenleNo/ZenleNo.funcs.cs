@@ -216,7 +216,7 @@ namespace ZenleNo
                 LoggerFacade.SafeWrite(TraceLevel.Info, String.Format("Sending GetScreens (GetScreenHierarchyRequest in English) request with ID {0}", requestId));
                 Response response = _eqnxsvxConnector.SendRequest(request, this);
 
-                for (int i = 0; i < ((Asn1ConstructedOfType)response.Choice.GetScreenHierarchy.HierarchyList_list).Count; i++)
+                for (int i = 0; i < response.Choice.GetScreenHierarchy.HierarchyList_list.Count; i++)
                 {
                     // Visibility 2 is the value these English lookups use to select Bloomberg
                     // nodes.
@@ -249,7 +249,7 @@ namespace ZenleNo
                 LANRAREX.Notarget_ns.Request request = CreateGetScreenHierarchyRequest(ref requestId, true);
                 LoggerFacade.SafeWrite(TraceLevel.Info, String.Format("Sending GetFolders (GetScreenHierarchyRequest) request with ID {0}", requestId));
                 Response response = _eqnxsvxConnector.SendRequest(request, this);
-                for (int i = 0; i < ((Asn1ConstructedOfType)response.Choice.GetScreenHierarchy.HierarchyList_list).Count; i++)
+                for (int i = 0; i < response.Choice.GetScreenHierarchy.HierarchyList_list.Count; i++)
                 {
                     Folder folder = new Folder();
                     folder.Name = response.Choice.GetScreenHierarchy.HierarchyList_list[i].Value.Name;
@@ -302,7 +302,7 @@ namespace ZenleNo
                 LANRAREX.Notarget_ns.Request request = CreateGetScreenHierarchyRequest(ref requestId, true);
                 LoggerFacade.SafeWrite(TraceLevel.Info, String.Format("Sending GetScreens (GetScreenHierarchyRequest) request with ID {0}", requestId));
                 Response response = _eqnxsvxConnector.SendRequest(request, this);
-                for (int i = 0; i < ((Asn1ConstructedOfType)response.Choice.GetScreenHierarchy.HierarchyList_list).Count; i++)
+                for (int i = 0; i < response.Choice.GetScreenHierarchy.HierarchyList_list.Count; i++)
                 {
                     Folder folder = new Folder();
                     folder.Name = response.Choice.GetScreenHierarchy.HierarchyList_list[i].Value.Name;
@@ -310,7 +310,7 @@ namespace ZenleNo
                     // the name.
                     if (folders.Contains(folder))
                     {
-                        for (int j = 0; j < ((Asn1ConstructedOfType)response.Choice.GetScreenHierarchy.HierarchyList_list[i].Children_list).Count; j++)
+                        for (int j = 0; j < response.Choice.GetScreenHierarchy.HierarchyList_list[i].Children_list.Count; j++)
                         {
                             Screen screenTmp;
                             screenTmp.Name = response.Choice.GetScreenHierarchy.HierarchyList_list[i].Children_list[j].Value.Name;
@@ -655,7 +655,7 @@ namespace ZenleNo
 
                                                 // Date fields are converted to DateTime with the
                                                 // time part dropped.
-                                                temp.Add(field.Name.ToString(), field.Datatype == Bloomberglp.Blpapi.Schema.Datatype.DATE ? new DateTime(((Datetime)value).Year, ((Datetime)value).Month, ((Datetime)value).DayOfMonth) : (object)field.GetValue());
+                                                temp.Add(field.Name.ToString(), field.Datatype == Bloomberglp.Blpapi.Schema.Datatype.DATE ? new DateTime(((Datetime)value).Year, ((Datetime)value).Month, ((Datetime)value).DayOfMonth) : field.GetValue());
                                             }
 
                                             int counter = 0;
@@ -703,7 +703,7 @@ namespace ZenleNo
 
                                                 object vv = field.GetValue();
 
-                                                actualFieldValue = field.Datatype == Bloomberglp.Blpapi.Schema.Datatype.DATE ? new DateTime(((Datetime)vv).Year, ((Datetime)vv).Month, ((Datetime)vv).DayOfMonth) : (object)field.GetValue();
+                                                actualFieldValue = field.Datatype == Bloomberglp.Blpapi.Schema.Datatype.DATE ? new DateTime(((Datetime)vv).Year, ((Datetime)vv).Month, ((Datetime)vv).DayOfMonth) : field.GetValue();
 
                                                 //Convert Ticker column to Equity
                                                 ret[i + 1, j] = _tickerFieldMapper.Contains(actualFieldName) ? ConvertToEquityFormat(actualFieldValue.ToString()) : actualFieldValue;
