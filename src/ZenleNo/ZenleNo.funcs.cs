@@ -218,9 +218,7 @@ namespace ZenleNo
 
                 for (int i = 0; i < response.Choice.GetScreenHierarchy.HierarchyList_list.Count; i++)
                 {
-                    // Visibility 2 is the value these English lookups use to select Bloomberg
-                    // nodes.
-                    if (response.Choice.GetScreenHierarchy.HierarchyList_list[i].Visibility == 2
+                    if (response.Choice.GetScreenHierarchy.HierarchyList_list[i].Visibility == (int)FolderType.Bloomberg
                             && response.Choice.GetScreenHierarchy.HierarchyList_list[i].IsLeafNode)
                     {
                         var screen = new Screen();
@@ -255,7 +253,7 @@ namespace ZenleNo
                     folder.Name = response.Choice.GetScreenHierarchy.HierarchyList_list[i].Value.Name;
                     folder.Id = response.Choice.GetScreenHierarchy.HierarchyList_list[i].Value.Id.ToString();
                     folder.FolderType = FolderType.Bloomberg;
-                    if (response.Choice.GetScreenHierarchy.HierarchyList_list[i].Visibility == 2
+                    if (response.Choice.GetScreenHierarchy.HierarchyList_list[i].Visibility == (int)FolderType.Bloomberg
                         && !response.Choice.GetScreenHierarchy.HierarchyList_list[i].IsLeafNode)
                     {
                         _englishFoldersMapper.Add(response.Choice.GetScreenHierarchy.HierarchyList_list[i].Value.Id.ToString(), folder);
